@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;
-using TemControlAssist;
 
 namespace TEM
 {

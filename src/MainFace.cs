@@ -15,8 +15,8 @@ namespace TEM
                 Calibrate_B_X = ScriptPackage.Tilt.X / 3;
                 Calibrate_B_Y = ScriptPackage.Tilt.Y / 3;
 
-                tbStage_A.Text = Calibrate_A_X.ToString();
-                tbStage_B.Text = Calibrate_A_Y.ToString();
+                tbStage_A.Text = Calibrate_B_X.ToString();
+                tbStage_B.Text = Calibrate_B_Y.ToString();
 
                 SaveValueToRecord("Calibrate_B_X", Calibrate_B_X);
                 SaveValueToRecord("Calibrate_B_Y", Calibrate_B_Y);

@@ -10,6 +10,11 @@ namespace TEM
     public static class ScriptPackage
     {
         /// <summary>
+        /// Name of the mutex that lets only one instance of the program run.
+        /// </summary>
+        public static string path = "TEM.ScriptPackage";
+
+        /// <summary>
         /// Bridge object made from the compiled script; kept so Connect can be called on it.
         /// </summary>
         public static dynamic JSS { get; private set; }
@@ -29,7 +34,7 @@ namespace TEM
         /// 试样台
         /// </summary>
         /// <value>The stage.</value>
-        public static object Stage { get { return Instrument.Stage; } }
+        public static dynamic Stage { get { return Instrument.Stage; } }
         /// <summary>
         /// 照射系统倾斜模式
         /// </summary>
