@@ -65,7 +65,8 @@ namespace TEM
 
                         // The axis angle is split along the direction of (endSteadA, endSteadB).
                         // For example, inputs 3 and 4 with an axis angle of 10 give Alpha 6 and
-                        // Beta 8. If both inputs are 0, the division gives NaN.
+                        // Beta 8. If both inputs are 0, the division gives NaN, which the limit check
+                        // below refuses.
                         Alpha = endSteadA / Math.Sqrt(endSteadA * endSteadA + endSteadB * endSteadB) * axisAngle;
                         Beta = endSteadB / Math.Sqrt(endSteadA * endSteadA + endSteadB * endSteadB) * axisAngle;
                         // The ca and cb offsets are in degrees and are converted to radians here.
@@ -93,9 +94,9 @@ namespace TEM
                         this.OutputMessage("You are on Super administrator mode." + Environment.NewLine);
                         this.OutputMessage("The Tilt Angle is not limitted." + Environment.NewLine);
                     }
-                    // Exceeding the limit on either axis aborts the move. Otherwise the user must
-                    // confirm it.
-                    if (Math.Abs(myA) > maxApply.MaxTiltA || Math.Abs(myB) > maxApply.MaxTiltB)
+                    // Exceeding the limit on either axis, or a target that is not a number, aborts
+                    // the move. Otherwise the user must confirm it.
+                    if (!(Math.Abs(myA) <= maxApply.MaxTiltA && Math.Abs(myB) <= maxApply.MaxTiltB))
                     {
                         string verifyMessage = "Tilt angles:";
                         verifyMessage += string.Format("{0}target angle A:{1}, MaxTiltA:{2}", Environment.NewLine, myA, maxApply.MaxTiltA);

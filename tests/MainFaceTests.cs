@@ -208,7 +208,7 @@ namespace TEM.Tests
         }
 
         [Fact]
-        public void Apply_WithAxisTilt_TargetsCaCbAndTheAxisAngle()
+        public void Apply_WithAxisTilt_TargetsCaCbAndTheAxisAngle_AndRefusesTwoZeroTargets()
         {
             Microscope("Illumination.Tilt.X=1");
             Open();
@@ -226,6 +226,12 @@ namespace TEM.Tests
             Assert.Equal(7 * Math.PI / 180, Knob("Stage.Position.A"), 12);
             Assert.Equal(10 * Math.PI / 180, Knob("Stage.Position.B"), 12);
             Assert.Equal(1, Knob("Illumination.Tilt.X"));
+
+            Type("tbStage_A", "0");
+            Type("tbStage_B", "0");
+            ClickAndAnswer("btnApply", DialogResult.Yes);
+            Assert.Contains("operate abort", Messages);
+            Assert.Equal(7 * Math.PI / 180, Knob("Stage.Position.A"), 12);
         }
 
         [Fact]
