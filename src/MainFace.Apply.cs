@@ -184,13 +184,12 @@ namespace TEM
                 this.OutputMessage("Save value to record operate faild, error message: " + Environment.NewLine + " " + ex.Message);
             }
         }
-        private string ChangeButtonColerFlage(string FlageButton, int FlageValue)
+        private string ButtonName(string action, int slot)
         {
-          string[] ToColerFlage ={"One","Two", "Three","Four", "Five","Six"};
-          // FlageValue must be between 1 and 6. For example, ("btn", 2) gives "btnTwo". Other
+          string[] slotWords ={"One","Two", "Three","Four", "Five","Six"};
+          // slot must be between 1 and 6. For example, ("btn", 2) gives "btnTwo". Other
           // values throw IndexOutOfRangeException.
-          FlageColer=FlageButton+ToColerFlage[FlageValue-1];
-          return FlageColer;
+          return action+slotWords[slot-1];
         }
      }
 }

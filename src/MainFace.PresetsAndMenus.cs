@@ -42,32 +42,32 @@ namespace TEM
             GetClick(6);
         }
         /// <summary>
-        /// Applies the checked fields of set FlageSet (1-6) to the instrument. Control names are
+        /// Applies the checked fields of preset slot (1-6) to the instrument. Control names are
         /// built as field name plus set number, so Find(...)[0] throws if a control with that name
         /// does not exist.
         /// </summary>
-        private void SetClick(int FlageSet)
+        private void SetClick(int slot)
         {
             // Clears the highlight on the previously chosen Set button, so at most one Set button
             // is blue at a time.
-            if(Colernum != null)
+            if(highlightedButton != null)
             {
-                this.Controls.Find(Colernum, true)[0].BackColor = System.Drawing.SystemColors.Window;
+                this.Controls.Find(highlightedButton, true)[0].BackColor = System.Drawing.SystemColors.Window;
             }
-            Colernum = ChangeButtonColerFlage("Set", FlageSet);
-            this.Controls.Find(Colernum, true)[0].BackColor = System.Drawing.Color.RoyalBlue;
+            highlightedButton = ButtonName("Set", slot);
+            this.Controls.Find(highlightedButton, true)[0].BackColor = System.Drawing.Color.RoyalBlue;
             // Fields are written only when the instrument reports Mode 1 and the stored set also
             // has Mode "1". Any other combination writes nothing.
-            if (ScriptPackage.Mode == 1 && this.Controls.Find("Mode" + FlageSet.ToString(), true)[0].Text == "1")
+            if (ScriptPackage.Mode == 1 && this.Controls.Find("Mode" + slot.ToString(), true)[0].Text == "1")
             {
                 if (checkBox1.Checked)
                 {
                     // The values are passed as control text, so each value arrives as a string.
-                    ScriptPackage.MagnificationIndex = this.Controls.Find("MagnificaitonI" + FlageSet.ToString(), true)[0].Text;
+                    ScriptPackage.MagnificationIndex = this.Controls.Find("MagnificaitonI" + slot.ToString(), true)[0].Text;
                 }
                 if (checkBox3.Checked)
                 {
-                    ScriptPackage.Defocus = this.Controls.Find("Defocus" + FlageSet.ToString(), true)[0].Text;
+                    ScriptPackage.Defocus = this.Controls.Find("Defocus" + slot.ToString(), true)[0].Text;
                 }
                 if (checkBox4.Checked)
                 {
@@ -75,42 +75,42 @@ namespace TEM
                     // IlluminatedArea10. VersionNum is set to 6.0 or 7.0 from the Version menu.
                     if (VersionNum > 6)
                     {
-                        ScriptPackage.IlluminatedArea = this.Controls.Find("Intensity" + FlageSet.ToString(), true)[0].Text;
+                        ScriptPackage.IlluminatedArea = this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text;
                     }
                     else
                     {
-                        ScriptPackage.IlluminatedArea10 = this.Controls.Find("Intensity" + FlageSet.ToString(), true)[0].Text;
+                        ScriptPackage.IlluminatedArea10 = this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text;
                     }
                 }
                 if (checkBox5.Checked)
                 {
-                    ScriptPackage.Mode = this.Controls.Find("Mode" + FlageSet.ToString(), true)[0].Text;
+                    ScriptPackage.Mode = this.Controls.Find("Mode" + slot.ToString(), true)[0].Text;
                 }
                 if (checkBox6.Checked)
                 {
-                    ScriptPackage.SpotsizeIndex = this.Controls.Find("Spotsize" + FlageSet.ToString(), true)[0].Text;
+                    ScriptPackage.SpotsizeIndex = this.Controls.Find("Spotsize" + slot.ToString(), true)[0].Text;
                 }
                 if (checkBox7.Checked)
                 {
                     // The shift object is read, changed and then assigned back to the property, so
                     // the instrument receives the new X and Y together.
                     dynamic ImageBeamShift = ScriptPackage.ImageBeamShift;
-                    ImageBeamShift.X = this.Controls.Find("ImageshiftX" + FlageSet.ToString(), true)[0].Text;
-                    ImageBeamShift.Y = this.Controls.Find("ImageshiftY" + FlageSet.ToString(), true)[0].Text;
+                    ImageBeamShift.X = this.Controls.Find("ImageshiftX" + slot.ToString(), true)[0].Text;
+                    ImageBeamShift.Y = this.Controls.Find("ImageshiftY" + slot.ToString(), true)[0].Text;
                     ScriptPackage.ImageBeamShift = ImageBeamShift;
                 }
                 if (checkBox8.Checked)
                 {
                     dynamic Shift = ScriptPackage.Shift;
-                    Shift.X = this.Controls.Find("BeamshiftX" + FlageSet.ToString(), true)[0].Text;
-                    Shift.Y = this.Controls.Find("BeamshiftY" + FlageSet.ToString(), true)[0].Text;
+                    Shift.X = this.Controls.Find("BeamshiftX" + slot.ToString(), true)[0].Text;
+                    Shift.Y = this.Controls.Find("BeamshiftY" + slot.ToString(), true)[0].Text;
                     ScriptPackage.Shift = Shift;
                 }
                 if (checkBox9.Checked)
                 {
                     dynamic ObjectiveStigmator = ScriptPackage.ObjectiveStigmator;
-                    ObjectiveStigmator.X = this.Controls.Find("ObjStigmatorX" + FlageSet.ToString(), true)[0].Text;
-                    ObjectiveStigmator.Y = this.Controls.Find("ObjStigmatorY" + FlageSet.ToString(), true)[0].Text;
+                    ObjectiveStigmator.X = this.Controls.Find("ObjStigmatorX" + slot.ToString(), true)[0].Text;
+                    ObjectiveStigmator.Y = this.Controls.Find("ObjStigmatorY" + slot.ToString(), true)[0].Text;
                     ScriptPackage.ObjectiveStigmator = ObjectiveStigmator;
                 }
                 if (checkBox10.Checked)
@@ -118,15 +118,15 @@ namespace TEM
                     // This starts from the ObjectiveStigmator object, changes its X and Y, and
                     // assigns the result to CondenserStigmator.
                     dynamic CondenserStigmator = ScriptPackage.ObjectiveStigmator;
-                    CondenserStigmator.X = this.Controls.Find("ConStigmatorX" + FlageSet.ToString(), true)[0].Text;
-                    CondenserStigmator.Y = this.Controls.Find("ConStigmatorY" + FlageSet.ToString(), true)[0].Text;
+                    CondenserStigmator.X = this.Controls.Find("ConStigmatorX" + slot.ToString(), true)[0].Text;
+                    CondenserStigmator.Y = this.Controls.Find("ConStigmatorY" + slot.ToString(), true)[0].Text;
                     ScriptPackage.CondenserStigmator = CondenserStigmator;
                 }
             }
             else{
                 // Only a Mode of 2 on either side reports a message. Other mismatches are skipped
                 // without any output.
-                if(this.Controls.Find("Mode" + FlageSet.ToString(), true)[0].Text == "2" ||
+                if(this.Controls.Find("Mode" + slot.ToString(), true)[0].Text == "2" ||
                     ScriptPackage.Mode == 2)
                 {
                     OutputMessage("Not supported in diffraction mode." + Environment.NewLine);

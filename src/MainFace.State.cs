@@ -16,8 +16,7 @@ namespace TEM
         private double? calibrate_A_X, calibrate_A_Y, calibrate_B_X, calibrate_B_Y;
         private double Stage_A, Stage_B;
         private MaxApply maxApply = new MaxApply();
-        private string Colernum;
-        private string FlageColer;
+        private string highlightedButton;
         private double VersionNum = 6.0;
         // The ten boxes start ticked, so the first Select All clears them.
         private bool FlagSelctAll = false;
