@@ -18,35 +18,35 @@ namespace TEM
         {
             try
             {
-                // o is the stage position object. A and B are written to it before GoTo, so the
-                // move uses the computed values.
-                dynamic o = ScriptPackage.Stage.Position;
+                // A and B are written to the stage position before GoTo, so the move uses the
+                // computed values.
+                dynamic position = ScriptPackage.Stage.Position;
 
-                double A, B, endSteadA, endSteadB;
+                double A, B, requestedA, requestedB;
 
-                if (!double.TryParse(this.tbStage_A.Text.Trim(), out endSteadA))
+                if (!double.TryParse(this.tbStage_A.Text.Trim(), out requestedA))
                 {
                     this.OutputMessage("invalid input ! :" + Environment.NewLine + "Tilt angles for stage_A are not valid (ErrCode:0x00F1).");
                     return;
                 }
 
-                if (!double.TryParse(this.tbStage_B.Text.Trim(), out endSteadB))
+                if (!double.TryParse(this.tbStage_B.Text.Trim(), out requestedB))
                 {
                     this.OutputMessage("invalid input ! :" + Environment.NewLine + "Tilt angles for stage_B are not valid (ErrCode:0x00F1).");
                     return;
                 }
-                // The current tilts are read before o.A and o.B are overwritten, because Alpha and
-                // Beta are taken as differences from them.
-                double ThisATilt = o.A;
-                double ThisBTilt = o.B;
-                CalAgent.APL(ThisATilt, ThisBTilt, endSteadA, endSteadB, out A, out B);
+                // The current tilts are read before position.A and position.B are overwritten,
+                // because Alpha and Beta are taken as differences from them.
+                double ThisATilt = position.A;
+                double ThisBTilt = position.B;
+                CalAgent.APL(ThisATilt, ThisBTilt, requestedA, requestedB, out A, out B);
 
                 unchecked
                 {
-                    o.A = A;
-                    o.B = B;
-                    double Alpha = ThisATilt - o.A;
-                    double Beta = ThisBTilt - o.B;
+                    position.A = A;
+                    position.B = B;
+                    double Alpha = ThisATilt - position.A;
+                    double Beta = ThisBTilt - position.B;
                     if (useAxisTiltCheckBox.Checked)
                     {
                         double ca=0, cb=0;
@@ -63,22 +63,22 @@ namespace TEM
                             return;
                         }
 
-                        // The axis angle is split along the direction of (endSteadA, endSteadB).
+                        // The axis angle is split along the direction of (requestedA, requestedB).
                         // For example, inputs 3 and 4 with an axis angle of 10 give Alpha 6 and
                         // Beta 8. If both inputs are 0, the division gives NaN, which the limit check
                         // below refuses.
-                        Alpha = endSteadA / Math.Sqrt(endSteadA * endSteadA + endSteadB * endSteadB) * axisAngle;
-                        Beta = endSteadB / Math.Sqrt(endSteadA * endSteadA + endSteadB * endSteadB) * axisAngle;
+                        Alpha = requestedA / Math.Sqrt(requestedA * requestedA + requestedB * requestedB) * axisAngle;
+                        Beta = requestedB / Math.Sqrt(requestedA * requestedA + requestedB * requestedB) * axisAngle;
                         // The ca and cb offsets are in degrees and are converted to radians here.
                         // A and B take these values so the limit check below applies to them.
-                        o.A = (ca + Alpha) * Math.PI / 180;
-                        o.B = (cb + Beta) * Math.PI / 180;
-                        A = o.A;
-                        B = o.B;
+                        position.A = (ca + Alpha) * Math.PI / 180;
+                        position.B = (cb + Beta) * Math.PI / 180;
+                        A = position.A;
+                        B = position.B;
                     }
                     // The stage values are in radians, and the limit and the messages use degrees.
-                    double myA = A * 180 / Math.PI;
-                    double myB = B * 180 / Math.PI;
+                    double targetA = A * 180 / Math.PI;
+                    double targetB = B * 180 / Math.PI;
                     // The menu text replaces the limit only when its absolute value is below 30.
                     // Text that is not a number makes Double.Parse throw, and the outer catch
                     // reports it.
@@ -96,11 +96,11 @@ namespace TEM
                     }
                     // Exceeding the limit on either axis, or a target that is not a number, aborts
                     // the move. Otherwise the user must confirm it.
-                    if (!(Math.Abs(myA) <= maxApply.MaxTiltA && Math.Abs(myB) <= maxApply.MaxTiltB))
+                    if (!(Math.Abs(targetA) <= maxApply.MaxTiltA && Math.Abs(targetB) <= maxApply.MaxTiltB))
                     {
                         string verifyMessage = "Tilt angles:";
-                        verifyMessage += string.Format("{0}target angle A:{1}, MaxTiltA:{2}", Environment.NewLine, myA, maxApply.MaxTiltA);
-                        verifyMessage += string.Format("{0}target angle B:{1}, MaxTiltB:{2}", Environment.NewLine, myB, maxApply.MaxTiltB);
+                        verifyMessage += string.Format("{0}target angle A:{1}, MaxTiltA:{2}", Environment.NewLine, targetA, maxApply.MaxTiltA);
+                        verifyMessage += string.Format("{0}target angle B:{1}, MaxTiltB:{2}", Environment.NewLine, targetB, maxApply.MaxTiltB);
                         verifyMessage += Environment.NewLine + Environment.NewLine + "are not valide.";
                         this.OutputMessage("operate abort ! :" + Environment.NewLine + verifyMessage + ".");
                         return;
@@ -108,8 +108,8 @@ namespace TEM
                     else
                     {
                         string verifyMessage = "Tilt angles:";
-                        verifyMessage += string.Format("{0}target angle A:{1}", Environment.NewLine, myA);
-                        verifyMessage += string.Format("{0}target angle B:{1}", Environment.NewLine, myB);
+                        verifyMessage += string.Format("{0}target angle A:{1}", Environment.NewLine, targetA);
+                        verifyMessage += string.Format("{0}target angle B:{1}", Environment.NewLine, targetB);
                         verifyMessage += Environment.NewLine + Environment.NewLine + "do you want to continue?";
 
                         if (MessageBox.Show(this, verifyMessage, "confirm", MessageBoxButtons.YesNo) == DialogResult.No)
@@ -120,10 +120,10 @@ namespace TEM
                         // The same position is sent with 8 and then with 16. A failure of the
                         // second call only warns and keeps the first move. A failure of the first
                         // call returns before the beam tilt is reset.
-                        ScriptPackage.Stage.GoTo(o, 8);
+                        ScriptPackage.Stage.GoTo(position, 8);
                         try
                         {
-                            ScriptPackage.Stage.GoTo(o, 16);
+                            ScriptPackage.Stage.GoTo(position, 16);
                         }
                         catch
                         {

@@ -164,22 +164,22 @@ namespace TEM
         }
 
         /// <summary>
-        /// FlagSelctAll is applied to all ten boxes and then inverted, so successive clicks
+        /// FlagSelectAll is applied to all ten boxes and then inverted, so successive clicks
         /// alternate between checking and clearing them all.
         /// </summary>
         private void SelectAll_Click(object sender, EventArgs e)
         {
-            checkBox1.Checked = FlagSelctAll;
-            checkBox2.Checked = FlagSelctAll;
-            checkBox3.Checked = FlagSelctAll;
-            checkBox4.Checked = FlagSelctAll;
-            checkBox5.Checked = FlagSelctAll;
-            checkBox6.Checked = FlagSelctAll;
-            checkBox7.Checked = FlagSelctAll;
-            checkBox8.Checked = FlagSelctAll;
-            checkBox9.Checked = FlagSelctAll;
-            checkBox10.Checked = FlagSelctAll;
-            FlagSelctAll = !FlagSelctAll;
+            checkBox1.Checked = FlagSelectAll;
+            checkBox2.Checked = FlagSelectAll;
+            checkBox3.Checked = FlagSelectAll;
+            checkBox4.Checked = FlagSelectAll;
+            checkBox5.Checked = FlagSelectAll;
+            checkBox6.Checked = FlagSelectAll;
+            checkBox7.Checked = FlagSelectAll;
+            checkBox8.Checked = FlagSelectAll;
+            checkBox9.Checked = FlagSelectAll;
+            checkBox10.Checked = FlagSelectAll;
+            FlagSelectAll = !FlagSelectAll;
         }        
    
         /// <summary>
@@ -354,10 +354,10 @@ namespace TEM
         /// </summary>
         private void resetAngleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            dynamic Alpha1Height = ScriptPackage.Tilt;
-            Alpha1Height.X = 0;
-            Alpha1Height.Y = 0;
-            ScriptPackage.Tilt = Alpha1Height;
+            dynamic beamTilt = ScriptPackage.Tilt;
+            beamTilt.X = 0;
+            beamTilt.Y = 0;
+            ScriptPackage.Tilt = beamTilt;
         }
 
         private void ConStigmatorY1_TextChanged(object sender, EventArgs e)

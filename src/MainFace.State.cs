@@ -19,7 +19,7 @@ namespace TEM
         private string highlightedButton;
         private double VersionNum = 6.0;
         // The ten boxes start ticked, so the first Select All clears them.
-        private bool FlagSelctAll = false;
+        private bool FlagSelectAll = false;
         private UserModes UserMode = UserModes.Regular;
 
         public double Calibrate_A_X { get { return calibrate_A_X.GetValueOrDefault(); } set { calibrate_A_X = value; ShowButtonState(Buttons.CalibrateA); } }

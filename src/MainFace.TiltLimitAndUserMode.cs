@@ -12,9 +12,9 @@ namespace TEM
         {
             // The stage reports tilt in radians; the boxes show degrees, so 0.5236 rad becomes
             // about 30.
-            dynamic o = ScriptPackage.Stage.Position;
-            caText.Text = (o.A / Math.PI * 180).ToString();
-            cbText.Text = (o.B / Math.PI * 180).ToString();
+            dynamic position = ScriptPackage.Stage.Position;
+            caText.Text = (position.A / Math.PI * 180).ToString();
+            cbText.Text = (position.B / Math.PI * 180).ToString();
         }
 
         private void useAxisTiltCheckBox_CheckedChanged(object sender, EventArgs e)
