@@ -34,15 +34,15 @@ namespace TEM
                 if (checkBox3.Checked == true) this.Controls.Find("Defocus" + slot.ToString(), true)[0].Text = ScriptPackage.Defocus.ToString();
                 if (checkBox4.Checked == true)
                 {
-                    // Above 6.0 the intensity comes from IlluminatedArea, and at 6.0 or below from
-                    // IlluminatedArea10, so both readings land in the same "Intensity" field.
+                    // Above 6.0 the value comes from Intensity, and at 6.0 or below from
+                    // IlluminatedArea, so both readings land in the same "Intensity" field.
                     if (VersionNum > 6.0)
                     {
-                        this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text = ScriptPackage.IlluminatedArea.ToString();
+                        this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text = ScriptPackage.Intensity.ToString();
                     }
                     else 
                     {
-                        this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text = ScriptPackage.IlluminatedArea10.ToString();
+                        this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text = ScriptPackage.IlluminatedArea.ToString();
                     }
                 }
                 // Mode and spot size are always copied from the instrument when ticked, whichever

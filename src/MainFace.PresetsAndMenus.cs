@@ -71,15 +71,15 @@ namespace TEM
                 }
                 if (checkBox4.Checked)
                 {
-                    // Versions above 6 take IlluminatedArea, while 6.0 and below take
-                    // IlluminatedArea10. VersionNum is set to 6.0 or 7.0 from the Version menu.
+                    // Versions above 6 take Intensity, while 6.0 and below take
+                    // IlluminatedArea. VersionNum is set to 6.0 or 7.0 from the Version menu.
                     if (VersionNum > 6)
                     {
-                        ScriptPackage.IlluminatedArea = this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text;
+                        ScriptPackage.Intensity = this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text;
                     }
                     else
                     {
-                        ScriptPackage.IlluminatedArea10 = this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text;
+                        ScriptPackage.IlluminatedArea = this.Controls.Find("Intensity" + slot.ToString(), true)[0].Text;
                     }
                 }
                 if (checkBox5.Checked)

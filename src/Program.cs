@@ -72,7 +72,7 @@ namespace TEM
             bool flag = false;
             // The named mutex is created with initial ownership. flag is true only when this
             // process created it, so a second instance sees false and stops.
-            Mutex mutex = new Mutex(true, ScriptPackage.path, out flag);
+            Mutex mutex = new Mutex(true, ScriptPackage.MutexName, out flag);
             if (flag)
             {
                 Application.EnableVisualStyles();

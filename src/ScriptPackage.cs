@@ -12,7 +12,7 @@ namespace TEM
         /// <summary>
         /// Name of the mutex that lets only one instance of the program run.
         /// </summary>
-        public static string path = "TEM.ScriptPackage";
+        public static string MutexName = "TEM.ScriptPackage";
 
         /// <summary>
         /// Bridge object made from the compiled script; kept so Connect can be called on it.
@@ -83,13 +83,13 @@ namespace TEM
         /// <summary>
         /// 光斑5
         /// </summary>
-        /// <value>The illuminated area10.</value>
-        public static dynamic IlluminatedArea10 { get { return Illumination.IlluminatedArea; } internal set { Illumination.IlluminatedArea = value; } }
+        /// <value>The illuminated area.</value>
+        public static dynamic IlluminatedArea { get { return Illumination.IlluminatedArea; } internal set { Illumination.IlluminatedArea = value; } }
         /// <summary>
         /// 光斑10
         /// </summary>
-        /// <value>The illuminated area.</value>
-        public static dynamic IlluminatedArea { get { return Illumination.Intensity; } internal set { Illumination.Intensity = value; } }
+        /// <value>The intensity.</value>
+        public static dynamic Intensity { get { return Illumination.Intensity; } internal set { Illumination.Intensity = value; } }
         /// <summary>
         /// 光斑索引
         /// </summary>

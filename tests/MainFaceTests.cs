@@ -67,7 +67,7 @@ namespace TEM.Tests
 
             Assert.Equal(5, (int)ScriptPackage.MagnificationIndex);
             Assert.Equal(0, (double)ScriptPackage.Defocus);
-            Assert.Equal(7, (double)ScriptPackage.IlluminatedArea10);
+            Assert.Equal(7, (double)ScriptPackage.IlluminatedArea);
             Assert.Equal(2, (int)ScriptPackage.SpotsizeIndex);
             Assert.Equal(new[] { 0.5, -0.5, 0.25, -0.25, 0.125, -0.125, 3, -3 }, new[] { "Projection.ImageBeamShift", "Illumination.Shift", "Projection.ObjectiveStigmator",
                 "Illumination.CondenserStigmator" }.SelectMany(n => new[] { Knob(n + ".X"), Knob(n + ".Y") }));
