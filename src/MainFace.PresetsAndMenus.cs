@@ -273,15 +273,13 @@ namespace TEM
                 {
                     if ((myStream = openFileDialog.OpenFile()) != null)
                     {
-                        string filename = openFileDialog.FileName.ToString();      //获得文件路径 
+                        string filename = openFileDialog.FileName;      //获得文件路径 
                         string namefind;
                         var records = ReadValueFromRecord(filename);
                         string[] headers = new string[] { "MagnificaitonI", "Magnificaiton", "Defocus", "Intensity", "Mode", "Spotsize", 
                                                                         "ImageshiftX", "ImageshiftY", "BeamshiftX", "BeamshiftY", "ObjStigmatorX", "ObjStigmatorY", 
                                                                         "ConStigmatorX", "ConStigmatorY" };
-                        // 14 must equal headers.Length, or some fields will be skipped or the loop
-                        // will throw.
-                        for (int i = 0; i < 14; i += 1)
+                        for (int i = 0; i < headers.Length; i += 1)
                         {
                             for (int j = 1; j < 7; j++)
                             {

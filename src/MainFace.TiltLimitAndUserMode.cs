@@ -91,7 +91,7 @@ namespace TEM
                     return maxApply;
                 }
                 double tempTilt;
-                if (double.TryParse((mtKey as XmlNode).Attributes["value"].Value, out tempTilt))//判空后才能转换
+                if (double.TryParse(mtKey.Attributes["value"].Value, out tempTilt))//判空后才能转换
                 {
                     // The sign is dropped, so a stored -20 reads as 20.
                     maxApply.MaxTiltA = Math.Abs(tempTilt);
@@ -139,7 +139,6 @@ namespace TEM
 
         private void OnUserModeChanged(UserModeChangedEventArgs e)
         {
-            string userMode = this.UserMode == UserModes.Regular ? "RegularMode" : "ServeMode";
             // Regular mode gets the gray background and every other mode the color one.
             Bitmap bgImg = this.UserMode == UserModes.Regular ? SmartAxis.Properties.Resources.UserModeBgImg_Gray : SmartAxis.Properties.Resources.UserModeBgImg_Color;
             this.menuStrip1.BackgroundImage = bgImg;

@@ -37,14 +37,14 @@ namespace TEM
             try
             {
                 // Tilt is read once so that X and Y come from the same reading.
-                var SrcTilt = ScriptPackage.Tilt;
+                var tilt = ScriptPackage.Tilt;
 
-                double DstTiltX = SrcTilt.X;
-                double DstTiltY = SrcTilt.Y;
+                double tiltX = tilt.X;
+                double tiltY = tilt.Y;
 
                 CalAgent.SGAB(Calibrate_A_X, Calibrate_A_Y,
                               Calibrate_B_X, Calibrate_B_Y,
-                              DstTiltX, DstTiltY,
+                              tiltX, tiltY,
                               out Stage_A, out Stage_B);
 
                 // Display only: Stage_A and Stage_B keep full precision, e.g. 1.23456 shows as

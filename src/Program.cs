@@ -45,35 +45,22 @@ namespace TEM
                 }
 
             }
-            // With no arguments num is -1, the loop body never runs, and CommandLineContainer
-            // stays unchanged.
-            int num;
-            checked
+            // With no arguments lastIndex is -1, the loop body never runs, and
+            // CommandLineContainer stays unchanged.
+            int lastIndex = CommandLineArgs.Length - 1;
+            int index = 0;
+            while (index <= lastIndex)
             {
-                num = CommandLineArgs.Length - 1;
-            }
-            int num2 = 0;
-            while (true)
-            {
-                int num3 = num2;
-                int num4 = num;
-                if (num3 > num4)
-                {
-                    break;
-                }
                 // Each argument is appended followed by a newline, so the container always ends
                 // with "\n" when any argument is given.
-                CommandLine.CommandLineContainer = CommandLine.CommandLineContainer + CommandLineArgs[num2] + "\n";
-                checked
-                {
-                    num2++;
-                }
+                CommandLine.CommandLineContainer = CommandLine.CommandLineContainer + CommandLineArgs[index] + "\n";
+                index++;
             }
-            bool flag = false;
-            // The named mutex is created with initial ownership. flag is true only when this
+            bool createdNew = false;
+            // The named mutex is created with initial ownership. createdNew is true only when this
             // process created it, so a second instance sees false and stops.
-            Mutex mutex = new Mutex(true, ScriptPackage.MutexName, out flag);
-            if (flag)
+            Mutex mutex = new Mutex(true, ScriptPackage.MutexName, out createdNew);
+            if (createdNew)
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
