@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Microsoft.Win32;
-using System.Xml.Serialization;
  
 namespace TEM
 {

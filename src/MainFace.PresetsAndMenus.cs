@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
-using System.IO.Ports;
-using Microsoft.Win32;
 
 namespace TEM
 {

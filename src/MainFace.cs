@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Linq;
 using System.Windows.Forms;
 
 namespace TEM
